@@ -14,10 +14,6 @@ public static class WeatherDbProperties
     /* MaxLength */
 
     public const int MaxLength_Enum = 16;
-    /// <summary>
-    /// These limits are not applied to the entity fields, which repeat the same numbers as
-    /// literals.
-    /// </summary>
     public const int MaxLength_Code = 64;
     public const int MaxLength_Name = 512;
     public const int MaxLength_Remark = 2048;

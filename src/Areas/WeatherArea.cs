@@ -16,32 +16,32 @@ public class WeatherArea : FullAuditedEntity<Guid>, IMultiTenant
     /// <summary>
     /// 地名
     /// </summary>
-    [MaxLength(512)]
+    [MaxLength(MaxLength_Name)]
     public string? Name { get; set; }
 
     /// <summary>
     /// 地名代码
     /// </summary>
-    [MaxLength(64)]
+    [MaxLength(MaxLength_Code)]
     public string? Code { get; set; }
 
     /// <summary>
     /// 潮位代码
     /// </summary>
-    [MaxLength(64)]
+    [MaxLength(MaxLength_Code)]
     public string? TideCode { get; set; }
 
     /// <summary>
     /// 经纬度
     /// </summary>
-    [MaxLength(64)]
+    [MaxLength(MaxLength_Code)]
     public string? Location { get; set; }
 
     /// <summary>
     /// 备注
     /// </summary>
 
-    [MaxLength(2048)]
+    [MaxLength(MaxLength_Remark)]
     public string? Remark { get; set; }
 
 

@@ -30,13 +30,13 @@ public class WeatherWarningRecord : Entity<Guid>, IMultiTenant
     /// <summary>
     /// 预警发布单位的机构ID
     /// </summary>
-    [MaxLength(64)]
+    [MaxLength(MaxLength_Code)]
     public string? SrcId { get; set; }
 
     /// <summary>
     /// 预警发布单位
     /// </summary>
-    [MaxLength(512)]
+    [MaxLength(MaxLength_Name)]
     public string? Sender { get; set; }
 
     /// <summary>
@@ -47,7 +47,7 @@ public class WeatherWarningRecord : Entity<Guid>, IMultiTenant
     /// <summary>
     /// 预警标题
     /// </summary>
-    [MaxLength(512)]
+    [MaxLength(MaxLength_Name)]
     public string? Title { get; set; }
 
     /// <summary>
@@ -70,7 +70,7 @@ public class WeatherWarningRecord : Entity<Guid>, IMultiTenant
     /// end	已解除的预警
     /// </code>
     /// </summary>
-    [MaxLength(16)]
+    [MaxLength(MaxLength_Enum)]
     public string? Status { get; set; }
 
     /// <summary>
@@ -82,7 +82,7 @@ public class WeatherWarningRecord : Entity<Guid>, IMultiTenant
     /// Extreme	特级 - 特别严重
     /// </code>
     /// </summary>
-    [MaxLength(16)]
+    [MaxLength(MaxLength_Enum)]
     public string? Severity { get; set; }
 
     /// <summary>
@@ -96,7 +96,7 @@ public class WeatherWarningRecord : Entity<Guid>, IMultiTenant
     /// Black	黑色
     /// </code>
     /// </summary>
-    [MaxLength(16)]
+    [MaxLength(MaxLength_Enum)]
     public string? SeverityColor { get; set; }
 
 
@@ -123,13 +123,13 @@ public class WeatherWarningRecord : Entity<Guid>, IMultiTenant
     /// </code>
 
     /// </summary>
-    [MaxLength(16)]
+    [MaxLength(MaxLength_Enum)]
     public string? Type { get; set; }
 
     /// <summary>
     /// 预警类型名称
     /// </summary>
-    [MaxLength(512)]
+    [MaxLength(MaxLength_Name)]
     public string? TypeName { get; set; }
 
     /// <summary>
@@ -142,7 +142,7 @@ public class WeatherWarningRecord : Entity<Guid>, IMultiTenant
     /// Unknown	不明
     /// </code>
     /// </summary>
-    [MaxLength(16)]
+    [MaxLength(MaxLength_Enum)]
     public string? Urgency { get; set; }
 
     /// <summary>
@@ -155,19 +155,19 @@ public class WeatherWarningRecord : Entity<Guid>, IMultiTenant
     /// Unknown	不明
     /// </code>
     /// </summary>
-    [MaxLength(16)]
+    [MaxLength(MaxLength_Enum)]
     public string? Certainty { get; set; }
 
     /// <summary>
     /// 预警详细文字描述
     /// </summary>
-    [MaxLength(2048)]
+    [MaxLength(MaxLength_Remark)]
     public string? Text { get; set; }
 
     /// <summary>
     /// 预警相关联的警报编号
     /// </summary>
-    [MaxLength(64)]
+    [MaxLength(MaxLength_Code)]
     public string? Related { get; set; }
     /// <summary>
     /// Parameterless constructor kept for the ORM.
